@@ -18,6 +18,9 @@ namespace MiveTor.Tests
         readonly Form1 form = new Form1();
         readonly string folder = Environment.CurrentDirectory;
         readonly string[] filesBefore;
+        // Hand calculations from the form's default inputs (Dtb 1020, Sa 1.5, Sb 2.8, X 200, Gb 30, Hb 11).
+        static readonly double Lda = Math.PI * (1020 - 1.5), Ldb = Math.PI * (1020 - 2.8);
+        const int Kb = 200 + 30 - 11;
 
         public Form1Tests()
         {
@@ -71,12 +74,11 @@ namespace MiveTor.Tests
         {
             Get<RadioButton>("radButDet1").PerformClick();
 
-            var lda = Math.PI * (1020 - 1.5);
             var results = Results;
             Assert.Equal(15, results.Length);
-            Assert.Equal("Na= " + Mm(lda / 24), results[0]);
+            Assert.Equal("Na= " + Mm(Lda / 24), results[0]);
             Assert.StartsWith("h 13a=", results[13]);
-            Assert.Equal("Lda= " + Mm(lda), results[14]);
+            Assert.Equal("Lda= " + Mm(Lda), results[14]);
             Assert.Contains("Заготовка 1:", Get<Label>("labDetal").Text);
             Assert.Contains("Деталь 1: полная поверхность", Get<Label>("labDetal").Text);
             Assert.True(Get<Label>("labSborka").Visible);
@@ -91,12 +93,12 @@ namespace MiveTor.Tests
             Get<RadioButton>("radButDet2").PerformClick();
 
             var results = Results;
-            Assert.Equal("Kb= " + Mm(200 + 30 - 11), results[0]);
+            Assert.Equal("Kb= " + Mm(Kb), results[0]);
             Assert.StartsWith("h 12b=", results[1]);
             Assert.StartsWith("h 1b=", results[12]);
             Assert.StartsWith("L 1b=", results[14]);
             Assert.StartsWith("L 11b=", results[24]);
-            Assert.Equal("Ldb= " + Mm(Math.PI * (1020 - 2.8)), results[26]);
+            Assert.Equal("Ldb= " + Mm(Ldb), results[26]);
             Assert.StartsWith("Lb= ", results[27]);
             Assert.Contains("Заготовка 2:", Get<Label>("labDetal").Text);
             Assert.Contains("Деталь 2: полная поверхность", Get<Label>("labDetal").Text);
@@ -149,9 +151,7 @@ namespace MiveTor.Tests
             Assert.Equal(4, lines.Count(l => l == "_pline"));
             Assert.Contains("_move", lines);
             var rectang = Array.IndexOf(lines, "_rectang");
-            var kb = 200 + 30 - 11;
-            var ldb = Math.PI * (1020 - 2.8);
-            Assert.Equal((-kb).ToString("0.####") + "," + (-ldb / 2).ToString("0.####"), lines[rectang + 1]);
+            Assert.Equal((-Kb).ToString("0.####") + "," + (-Ldb / 2).ToString("0.####"), lines[rectang + 1]);
             Assert.Equal(new[] { "_zoom", "_all", "_osmode", "33" }, lines.Skip(rectang + 3));
 
             Assert.StartsWith("Scr-файл существует", Message(Get<Button>("butScr").PerformClick));
@@ -169,11 +169,11 @@ namespace MiveTor.Tests
             Assert.Contains("Dta=Dtb=1020  Dfa=Dfb=1175  Ga=Gb=30  Ha=Hb=11", text);
             Assert.Contains("Sa=1.5  Sb=2.8", text);
             Assert.Contains("X=200  Y=200  Beta=45, градусы", text);
-            Assert.Contains("Na=" + Mm(Math.PI * (1020 - 1.5) / 24), text);
+            Assert.Contains("Na=" + Mm(Lda / 24), text);
             Assert.Contains("h13a= ", text);
             Assert.Contains("h12b=  ", text);
             Assert.Contains("L11b=", text);
-            Assert.Contains("Ldb=" + Mm(Math.PI * (1020 - 2.8)), text);
+            Assert.Contains("Ldb=" + Mm(Ldb), text);
             Assert.Contains("Заготовка: ", text);
             Assert.Contains("Сборка:", text);
 
