@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using MiveTor.Properties;
@@ -131,7 +132,7 @@ namespace MiveTor
         }
         private void textBoxSa_Validated(object sender, EventArgs e)
         {
-            Sa = double.Parse(textBoxSa.Text);
+            Sa = double.Parse(textBoxSa.Text, CultureInfo.InvariantCulture);
             if (Sa < 0.1)
             {
             MessageBox.Show("Пожалуйста, увеличьте толщину материала!");
@@ -140,7 +141,7 @@ namespace MiveTor
         }
         private void textBoxGb_Validated(object sender, EventArgs e)
         {
-            Gb = double.Parse(textBoxGb.Text);
+            Gb = double.Parse(textBoxGb.Text, CultureInfo.InvariantCulture);
             if (Gb < 3)
             {
             MessageBox.Show("Пожалуйста, увеличьте толщину фланца!");
@@ -271,15 +272,15 @@ namespace MiveTor
         //Проверка заполнения полей ввода
         private void ProverkaDannih()
         {// Ввод исходных данных
-        Sa = double.Parse(textBoxSa.Text);
-        Sb = double.Parse(textBoxSb.Text);
-        Dtb = double.Parse(textBoxDtb.Text);
-        Dfb = double.Parse(textBoxDfb.Text);
-        Gb = double.Parse(textBoxGb.Text);
-        Hb = double.Parse(textBoxHb.Text);
-        X = double.Parse(textBoxX.Text);
-        Y = double.Parse(textBoxY.Text);
-        Beta = double.Parse(textBoxBeta.Text); Beta = Beta * Math.PI / 180; // Перевод угла в радианы
+        Sa = double.Parse(textBoxSa.Text, CultureInfo.InvariantCulture);
+        Sb = double.Parse(textBoxSb.Text, CultureInfo.InvariantCulture);
+        Dtb = double.Parse(textBoxDtb.Text, CultureInfo.InvariantCulture);
+        Dfb = double.Parse(textBoxDfb.Text, CultureInfo.InvariantCulture);
+        Gb = double.Parse(textBoxGb.Text, CultureInfo.InvariantCulture);
+        Hb = double.Parse(textBoxHb.Text, CultureInfo.InvariantCulture);
+        X = double.Parse(textBoxX.Text, CultureInfo.InvariantCulture);
+        Y = double.Parse(textBoxY.Text, CultureInfo.InvariantCulture);
+        Beta = double.Parse(textBoxBeta.Text, CultureInfo.InvariantCulture); Beta = Beta * Math.PI / 180; // Перевод угла в радианы
         //Совпадающие параметры деталей1 и 2
             Dta = Dtb;
             Dfa = Dfb;
@@ -605,37 +606,37 @@ namespace MiveTor
             SW.WriteLine("0"); //  привязки нет
             SW.WriteLine("_line");
             SW.WriteLine("0,0");
-            SW.WriteLine("0," + ha[0].ToString("0.####"));
+            SW.WriteLine("0," + ha[0].ToString("0.####", CultureInfo.InvariantCulture));
             // An empty line ends the current command in the script.
             SW.WriteLine();
 
             SW.WriteLine("_pline");
             for (int i = 0; i <= 24 / 2; i++)
             {
-                SW.WriteLine((Na * i).ToString("0.####") + "," + ha[i].ToString("0.####"));
+                SW.WriteLine((Na * i).ToString("0.####", CultureInfo.InvariantCulture) + "," + ha[i].ToString("0.####", CultureInfo.InvariantCulture));
             }
             SW.WriteLine();
 
             SW.WriteLine("_pline");
             for (int i = 0; i <= 24 / 2; i++)
             {
-                SW.WriteLine((Lda - Na * i).ToString("0.####") + "," + ha[i].ToString("0.####"));
+                SW.WriteLine((Lda - Na * i).ToString("0.####", CultureInfo.InvariantCulture) + "," + ha[i].ToString("0.####", CultureInfo.InvariantCulture));
             }
             SW.WriteLine();
 
             SW.WriteLine("_line");
             SW.WriteLine("0,0");
-            SW.WriteLine(Lda.ToString("0.####") + ",0");
-            SW.WriteLine(Lda.ToString("0.####") + "," + ha[0].ToString("0.####"));
+            SW.WriteLine(Lda.ToString("0.####", CultureInfo.InvariantCulture) + ",0");
+            SW.WriteLine(Lda.ToString("0.####", CultureInfo.InvariantCulture) + "," + ha[0].ToString("0.####", CultureInfo.InvariantCulture));
             SW.WriteLine();
 
             SW.WriteLine("_move");
-            SW.WriteLine((Lda + 1).ToString("0.####") + "," + (haMax + 1).ToString("0.####"));
+            SW.WriteLine((Lda + 1).ToString("0.####", CultureInfo.InvariantCulture) + "," + (haMax + 1).ToString("0.####", CultureInfo.InvariantCulture));
             SW.WriteLine("-1,-1");
             SW.WriteLine();
 
             SW.WriteLine("0,0");
-            SW.WriteLine("0," + Ldb.ToString("0.####"));
+            SW.WriteLine("0," + Ldb.ToString("0.####", CultureInfo.InvariantCulture));
             SW.WriteLine("_pline");
             SW.WriteLine("0,0");
             // SB sums the heights from hb[11] down, giving x; the paired Lnb[i-2] gives y. Each
@@ -643,12 +644,12 @@ namespace MiveTor
             for (int i = 24 / 2; i > 1; i--)
             {
                 SB = SB + hb[i - 1];
-                SW.WriteLine(SB.ToString("0.####") + "," + Lnb[i - 2].ToString("0.####"));
+                SW.WriteLine(SB.ToString("0.####", CultureInfo.InvariantCulture) + "," + Lnb[i - 2].ToString("0.####", CultureInfo.InvariantCulture));
             }
             // After the loop SB equals the sum of all 12 steps, and the polyline closes on the
             // axis at y = 0.
             SB = SB + hb[0];
-            SW.WriteLine(SB.ToString("0.####") + "," + 0);
+            SW.WriteLine(SB.ToString("0.####", CultureInfo.InvariantCulture) + "," + 0);
             SW.WriteLine();
             SW.WriteLine("_pline");
             SW.WriteLine("0,0");
@@ -657,16 +658,16 @@ namespace MiveTor
             for (int i = 24 / 2; i > 1; i--)
             {
                 SB = SB + hb[i - 1];
-                SW.WriteLine(SB.ToString("0.####") + "," + (-Lnb[i - 2]).ToString("0.####"));
+                SW.WriteLine(SB.ToString("0.####", CultureInfo.InvariantCulture) + "," + (-Lnb[i - 2]).ToString("0.####", CultureInfo.InvariantCulture));
             }
             SB = SB + hb[0];
-            SW.WriteLine(SB.ToString("0.####") + "," + 0);
+            SW.WriteLine(SB.ToString("0.####", CultureInfo.InvariantCulture) + "," + 0);
             SW.WriteLine();
             SW.WriteLine("_rectang");
             // The blank rectangle is Lb long and Ldb high, centred on the axis, and shifted left
             // by Kb.
-            SW.WriteLine((-Kb).ToString("0.####") + "," + (-Ldb / 2).ToString("0.####"));
-            SW.WriteLine((Lb - Kb).ToString("0.####") + "," + (Ldb / 2).ToString("0.####"));
+            SW.WriteLine((-Kb).ToString("0.####", CultureInfo.InvariantCulture) + "," + (-Ldb / 2).ToString("0.####", CultureInfo.InvariantCulture));
+            SW.WriteLine((Lb - Kb).ToString("0.####", CultureInfo.InvariantCulture) + "," + (Ldb / 2).ToString("0.####", CultureInfo.InvariantCulture));
 
             SW.WriteLine("_zoom"); // Масштабирование
             SW.WriteLine("_all");

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,6 +18,7 @@ namespace MiveTor.Tests
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly Form1 form = new Form1();
         readonly string folder = Environment.CurrentDirectory;
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
         readonly string[] filesBefore;
         // Hand calculations from the form's default inputs (Dtb 1020, Sa 1.5, Sb 2.8, X 200, Gb 30, Hb 11).
         static readonly double Lda = Math.PI * (1020 - 1.5), Ldb = Math.PI * (1020 - 2.8);
@@ -34,6 +36,7 @@ namespace MiveTor.Tests
             if (!form.IsDisposed) Message(form.Close);
             foreach (var file in Directory.GetFiles(Application.StartupPath).Except(filesBefore)) File.Delete(file);
             Environment.CurrentDirectory = folder;
+            CultureInfo.CurrentCulture = culture;
         }
 
         T Get<T>(string name) => (T)typeof(Form1).GetField(name, Private).GetValue(form);
@@ -55,8 +58,8 @@ namespace MiveTor.Tests
                 box.Close();
             };
             timer.Start();
-            action();
-            timer.Dispose();
+            try { action(); }
+            finally { timer.Dispose(); } // a throwing action must not leave its timer closing later tests' boxes
             return text;
         }
 
@@ -138,12 +141,16 @@ namespace MiveTor.Tests
             Assert.StartsWith("Введите размеры", Get<Label>("labDetal").Text);
         }
 
-        [Fact]
-        public void ScrFileDrawsBothPatternsAndIsNotOverwritten()
+        // Under a comma-decimal culture the fields still hold dots, and the script still needs them.
+        [Theory]
+        [InlineData("", "1.5x1020x2.8")]
+        [InlineData("ru-RU", "1,5x1020x2,8")]
+        public void ScrFileDrawsBothPatternsAndIsNotOverwritten(string cultureName, string sizes)
         {
+            CultureInfo.CurrentCulture = new CultureInfo(cultureName);
             Get<TextBox>("textBoxOsmode").Text = "33";
             Get<RadioButton>("radButDet1").PerformClick();
-            const string name = "Тройник AlriNia_1020x1.5x1020x2.8x200x200x45.scr";
+            var name = "Тройник AlriNia_1020x" + sizes + "x200x200x45.scr";
 
             Assert.Contains(name, Message(Get<Button>("butScr").PerformClick));
             var lines = File.ReadAllLines(name);
@@ -151,7 +158,7 @@ namespace MiveTor.Tests
             Assert.Equal(4, lines.Count(l => l == "_pline"));
             Assert.Contains("_move", lines);
             var rectang = Array.IndexOf(lines, "_rectang");
-            Assert.Equal((-Kb).ToString("0.####") + "," + (-Ldb / 2).ToString("0.####"), lines[rectang + 1]);
+            Assert.Equal((-Kb).ToString("0.####") + "," + (-Ldb / 2).ToString("0.####", CultureInfo.InvariantCulture), lines[rectang + 1]);
             Assert.Equal(new[] { "_zoom", "_all", "_osmode", "33" }, lines.Skip(rectang + 3));
 
             Assert.StartsWith("Scr-файл существует", Message(Get<Button>("butScr").PerformClick));
@@ -247,12 +254,14 @@ namespace MiveTor.Tests
 
         [Theory]
         [InlineData("textBoxSa", "0.05", "Пожалуйста, увеличьте толщину материала!")]
+        [InlineData("textBoxSa", "0.05", "Пожалуйста, увеличьте толщину материала!", "ru-RU")]
         [InlineData("textBoxGb", "2", "Пожалуйста, увеличьте толщину фланца!")]
         [InlineData("textBoxBeta", "14", "Пожалуйста, увеличьте угол наклона детали 1!")]
         [InlineData("textBoxBeta", "76", "Пожалуйста, уменьшите угол наклона детали 1!")]
         [InlineData("textBoxBeta", "75", null)]
-        public void RangeWarningsOnLeavingAField(string box, string value, string expected)
+        public void RangeWarningsOnLeavingAField(string box, string value, string expected, string cultureName = "")
         {
+            CultureInfo.CurrentCulture = new CultureInfo(cultureName);
             Get<TextBox>(box).Text = value;
             Assert.Equal(expected, Message(() => Raise(Get<TextBox>(box), "OnValidated", EventArgs.Empty)));
         }
