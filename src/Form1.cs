@@ -240,9 +240,8 @@ namespace MiveTor
         {
             // The leading backslash is needed because StartupPath has no trailing separator.
             string Summa1 = "\\" + NameProgr + " Описание программы.txt";
-            var FileW = NameProgr + " Описание программы.txt";
 
-            if (File.Exists(FileW))
+            if (File.Exists(Application.StartupPath + Summa1))
             {
                 MessageBox.Show("Файл описания программы существует в той же папке,\n" + 
                                 "где находится файл программы."
@@ -590,7 +589,7 @@ namespace MiveTor
             + Y + "x" + Beta * 180 / Math.PI + ".scr";
             var FileW = "\\" + Summa1;
 
-            if (File.Exists(Summa1))
+            if (File.Exists(Application.StartupPath + FileW))
             {
                 MessageBox.Show("Scr-файл существует в той же папке,\n" + "где находится файл программы.");
                 return;
@@ -695,7 +694,7 @@ namespace MiveTor
 
             var FileW = "\\" + Summa1;
 
-            if (File.Exists(Summa1))
+            if (File.Exists(Application.StartupPath + FileW))
             {
                 MessageBox.Show("Файл с результатами расчета существует в той же папке,\n" + "где находится файл программы.");
                 return;

@@ -12,7 +12,7 @@ using Xunit;
 namespace MiveTor.Tests
 {
     // Each test opens the real Form1 as Program does and drives it through its controls. The form
-    // writes beside the running exe and checks the working folder, so the test works from there.
+    // writes beside the running exe, so the test works from there.
     public class Form1Tests : IDisposable
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
