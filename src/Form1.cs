@@ -348,10 +348,10 @@ namespace MiveTor
             // The pattern length uses the mean diameter Dta − Sa. Example: 1020 and 1.5 give
             // π·1018.5 ≈ 3199.7 mm, and Na ≈ 133.3 mm.
             Lda = Math.PI * (Dta - Sa); // Длина трубы детали цилиндрического отвода
-            Na = Lda / 24; // Хорда детали цилиндрического отвода
+            Na = Lda / Ndel; // Хорда детали цилиндрического отвода
 
             // Расчет расстояний от оси симметрии детали 1
-            for (int i = 0; i <= 24 / 2; i++)
+            for (int i = 0; i <= Ndel / 2; i++)
             {
                 // With Dta == Dtb the root equals Dtb·|cos(i·Gamma)|, so its argument never goes
                 // negative.
@@ -360,7 +360,7 @@ namespace MiveTor
 
             //Поиск ha max
             haMax = 0;
-            for (int i = 0; i <= 24 / 2; i++)
+            for (int i = 0; i <= Ndel / 2; i++)
             {
                 if (haMax < ha[i]) haMax = ha[i];
             }
@@ -369,9 +369,9 @@ namespace MiveTor
             // to m².
             Fzag1 = haMax * Lda / 1000000; // Площадь заготовки детали 1
             // Sums the inner ordinates 1..11 for the trapezoid rule over one half of the pattern.
-            for (int j = 1; j < 24 / 2; j++) S = S + ha[j];
+            for (int j = 1; j < Ndel / 2; j++) S = S + ha[j];
             // Площадь детали 1
-            Fdet1 = Na * (ha[0] + ha[24 / 2] + 2 * S) / 500000;
+            Fdet1 = Na * (ha[0] + ha[Ndel / 2] + 2 * S) / 500000;
             // Масса детали 1
             Mdet1 = PlotStali * (Fdet1 * 500000) * Sa / 1000;
         }
@@ -383,14 +383,14 @@ namespace MiveTor
             Ldb = Math.PI * (Dtb - Sb); // Длина развертки трубы детали 2
             Kb = X + Gb - Hb; // расстояние от оси симметрии детали 2 до торца электрода по горизонтали
             // Расчет массива высот цилиндрического отвода 2
-            for (int i = 0; i < 24/2; i++)
+            for (int i = 0; i < Ndel / 2; i++)
                 {
                     // Difference of the part 1 ordinate formula between neighbouring angles,
                     // without L1. Their sum over i = 0..11 is the total height along the seam.
                     hb[i] = (0.5 / Math.Sin(Beta)) * (Dta * Math.Cos(i * Gamma) - Dta * Math.Cos((i + 1) * Gamma) + Math.Cos(Beta) * (Math.Sqrt(Dtb * Dtb - Dta * Dta * Math.Sin(i * Gamma) * Math.Sin(i * Gamma)) - Math.Sqrt(Dtb * Dtb - Dta * Dta * Math.Sin((i + 1) * Gamma) * Math.Sin((i + 1) * Gamma))));
                 }
             // Расчет массива длин деталей цилиндрического отвода 2
-            for (int i = 1; i < 24/2; i++)
+            for (int i = 1; i < Ndel / 2; i++)
                 {
                     // Arc on the pipe 2 surface: radius Dtb/2 times the angle. Since Dta/Dtb = 1,
                     // the Asin argument stays within [-1, 1]. For angles past 90° Asin returns
@@ -398,14 +398,14 @@ namespace MiveTor
                     Lnb[i - 1] = 0.5 * Dtb * Math.Asin(Math.Sin(i * Gamma) * (Dta / Dtb));
                 }
             Fzag2 = Lb * Ldb / 1000000; // Площадь заготовки детали 2
-            for (int i = 0; i < 24 / 2 - 1; i++)
+            for (int i = 0; i < Ndel / 2 - 1; i++)
             {
                 S += hb[i] * Lnb[i];
             }
 
             // The last step hb[11] has no own entry in Lnb, which has 11 items, so it reuses the
             // width Lnb[10].
-            S = S + hb[24 / 2 - 1] * Lnb[24 / 2 - 2];
+            S = S + hb[Ndel / 2 - 1] * Lnb[Ndel / 2 - 2];
             // The cut-out lies on both sides of the axis (±Lnb in the script). This divisor
             // doubles the one-side sum and converts mm² to m².
             S = S / 500000;
@@ -421,7 +421,7 @@ namespace MiveTor
             listBoxRezultat.Items.Clear();
             listBoxRezultat.Items.Insert(0, "Na= " + Na.ToString("0.##"));
             // Shows 13 ordinates, labelled h1a..h13a, for indices 0..12.
-            for (var i = 0; i < 24 / 2 + 1; i++)
+            for (var i = 0; i < Ndel / 2 + 1; i++)
             {
                 listBoxRezultat.Items.Insert(i + 1, "h " + (i + 1) + "a=  " + ha[i].ToString("0.##"));
 
@@ -436,12 +436,12 @@ namespace MiveTor
             listBoxRezultat.Items.Insert(0, "Kb= " + Kb.ToString("0.##"));
             // Lists heights in reverse, h12b first down to h1b, so the order matches the script
             // drawing, which starts from hb[11].
-            for (var i = 24 / 2; i > 0; i--)
+            for (var i = Ndel / 2; i > 0; i--)
             {
-                listBoxRezultat.Items.Insert(24 / 2 - i + 1, "h " + i + "b=  " + hb[i - 1].ToString("0.##"));
+                listBoxRezultat.Items.Insert(Ndel / 2 - i + 1, "h " + i + "b=  " + hb[i - 1].ToString("0.##"));
             }
             listBoxRezultat.Items.Add("- - - - - - - - - - - - - - - - - - - -");
-            for (var i = 0; i < 24 / 2 - 1; i++)
+            for (var i = 0; i < Ndel / 2 - 1; i++)
             {
                 listBoxRezultat.Items.Add("L " + (i + 1) + "b= " + Lnb[i].ToString("0.##"));
             }
@@ -610,14 +610,14 @@ namespace MiveTor
             SW.WriteLine();
 
             SW.WriteLine("_pline");
-            for (int i = 0; i <= 24 / 2; i++)
+            for (int i = 0; i <= Ndel / 2; i++)
             {
                 SW.WriteLine((Na * i).ToString("0.####", CultureInfo.InvariantCulture) + "," + ha[i].ToString("0.####", CultureInfo.InvariantCulture));
             }
             SW.WriteLine();
 
             SW.WriteLine("_pline");
-            for (int i = 0; i <= 24 / 2; i++)
+            for (int i = 0; i <= Ndel / 2; i++)
             {
                 SW.WriteLine((Lda - Na * i).ToString("0.####", CultureInfo.InvariantCulture) + "," + ha[i].ToString("0.####", CultureInfo.InvariantCulture));
             }
@@ -640,7 +640,7 @@ namespace MiveTor
             SW.WriteLine("0,0");
             // SB sums the heights from hb[11] down, giving x; the paired Lnb[i-2] gives y. Each
             // vertex therefore uses the width index one below the height index.
-            for (int i = 24 / 2; i > 1; i--)
+            for (int i = Ndel / 2; i > 1; i--)
             {
                 SB = SB + hb[i - 1];
                 SW.WriteLine(SB.ToString("0.####", CultureInfo.InvariantCulture) + "," + Lnb[i - 2].ToString("0.####", CultureInfo.InvariantCulture));
@@ -654,7 +654,7 @@ namespace MiveTor
             SW.WriteLine("0,0");
             SB = 0;
             // Mirror of the polyline above, using −Lnb. SB must restart at 0.
-            for (int i = 24 / 2; i > 1; i--)
+            for (int i = Ndel / 2; i > 1; i--)
             {
                 SB = SB + hb[i - 1];
                 SW.WriteLine(SB.ToString("0.####", CultureInfo.InvariantCulture) + "," + (-Lnb[i - 2]).ToString("0.####", CultureInfo.InvariantCulture));
@@ -730,7 +730,7 @@ namespace MiveTor
             SW.WriteLine("Na=" + Na.ToString("0.##") + "  Lda=" + Lda.ToString("0.##"));
             SW.WriteLine();
             // 13 ordinates, matching the on-screen list.
-            for (int j = 0; j < 24 / 2 + 1; j++)
+            for (int j = 0; j < Ndel / 2 + 1; j++)
                     SW.WriteLine("h" + (j + 1) + "a= " + ha[j].ToString("0.##"));
             SW.WriteLine();
             SW.WriteLine("Заготовка: " + haMax.ToString("0.##") + "х" + Lda.ToString("0.##") + "=" + Fzag1.ToString("0.####") + " (кв.м)");
@@ -739,10 +739,10 @@ namespace MiveTor
             SW.WriteLine("Деталь 2:");
             SW.WriteLine("Kb=" + Kb.ToString("0.##"));
             SW.WriteLine();
-            for (int j = 24 / 2; j > 0; j--)
+            for (int j = Ndel / 2; j > 0; j--)
                 SW.WriteLine("h" + j + "b=  " + hb[j - 1].ToString("0.##"));
             SW.WriteLine();
-            for (int j = 0; j < 24 / 2 - 1; j++)
+            for (int j = 0; j < Ndel / 2 - 1; j++)
                 SW.WriteLine("L" + (j + 1) + "b=" + Lnb[j].ToString("0.##"));
             SW.WriteLine();
             SW.WriteLine("Ldb=" + Ldb.ToString("0.##") + "  Lb=" + Lb.ToString("0.##"));
