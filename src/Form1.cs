@@ -116,18 +116,18 @@ namespace MiveTor
         }
         private void textBoxSa_TextChanged(object sender, EventArgs e)
         {
-            TextBox strValue = sender as TextBox;
+            TextBox textBox = sender as TextBox;
 
-            if (strValue.Text.Trim() == "")
+            if (textBox.Text.Trim() == "")
             {
-                errorProvider1.SetError(strValue, "Пожалуйста, введите значение");
+                errorProvider1.SetError(textBox, "Пожалуйста, введите значение");
             }
             else
             {
                 // Clears the message only when one is set, so typing does not reset the provider
                 // on every key.
-                if (errorProvider1.GetError(strValue) != "")
-                    errorProvider1.SetError(strValue, "");
+                if (errorProvider1.GetError(textBox) != "")
+                    errorProvider1.SetError(textBox, "");
             }
         }
         private void textBoxSa_Validated(object sender, EventArgs e)
