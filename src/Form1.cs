@@ -240,15 +240,15 @@ namespace MiveTor
         {
             // The leading backslash is needed because StartupPath has no trailing separator.
             string Summa1 = "\\" + NameProgr + " Описание программы.txt";
+            var path = Application.StartupPath + Summa1;
 
-            if (File.Exists(Application.StartupPath + Summa1))
+            if (File.Exists(path))
             {
                 MessageBox.Show("Файл описания программы существует в той же папке,\n" + 
                                 "где находится файл программы."
                                );
                 return;
             }
-            var path = Application.StartupPath + Summa1;
 
             FileStream FS = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write);
             // OpenOrCreate does not truncate, so the length is cut to zero to keep old bytes from
@@ -588,13 +588,13 @@ namespace MiveTor
             var Summa1 = "Тройник AlriNia_" + Dta + "x" + Sa + "x" + Dtb + "x" + Sb + "x" + X + "x"
             + Y + "x" + Beta * 180 / Math.PI + ".scr";
             var FileW = "\\" + Summa1;
+            var path = Application.StartupPath + FileW;
 
-            if (File.Exists(Application.StartupPath + FileW))
+            if (File.Exists(path))
             {
                 MessageBox.Show("Scr-файл существует в той же папке,\n" + "где находится файл программы.");
                 return;
             }
-            var path = Application.StartupPath + FileW;
 
             FileStream FS = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write);
             FS.SetLength(0); // Если существует, то обнулим
@@ -693,13 +693,13 @@ namespace MiveTor
             + Y + "x" + Beta * 180/Math.PI + ".txt";
 
             var FileW = "\\" + Summa1;
+            var path = Application.StartupPath + FileW;
 
-            if (File.Exists(Application.StartupPath + FileW))
+            if (File.Exists(path))
             {
                 MessageBox.Show("Файл с результатами расчета существует в той же папке,\n" + "где находится файл программы.");
                 return;
             }
-            var path = Application.StartupPath + FileW;
 
             FileStream FS = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write);
             FS.SetLength(0); // Если существует, то обнулим
